@@ -1,0 +1,36 @@
+using Newtonsoft.Json;
+
+using PelveBex.EvilOfDarkness.Protocol.Common;
+using PelveBex.EvilOfDarkness.Protocol.Common.Define;
+
+namespace PelveBex.EvilOfDarkness.Protocol.Cheat
+{
+	/// <summary>
+	/// Developer command that resets the character's tutorial progress.
+	/// </summary>
+	public static class	ResetTutorial
+	{
+		public const eProtocolCode	ProtocolCode	= eProtocolCode.CheatResetTutorial;
+		public const short			Version			= 1;
+
+		/// <summary>
+		/// No payload fields; the target comes only from the base request.
+		/// </summary>
+		[JsonObject(MemberSerialization.Fields)]
+		public sealed class Request : ProtocolGameRequest
+		{
+			public Request() { }
+			public Request(ulong authenticationNumber, ulong characterId) : base(authenticationNumber, characterId) { }
+		}
+
+		[JsonObject(MemberSerialization.Fields)]
+		public sealed class Response : ProtocolGameResponse
+		{
+			/// <summary>
+			/// The response carries only the base notice counts and server time.
+			/// </summary>
+			public Response() { }
+			public Response(uint playerNotice, uint playerCharacterNotice, System.DateTime nowTime) : base(playerNotice, playerCharacterNotice, nowTime) { }
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using Newtonsoft.Json;
+
+namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
+{
+    [JsonObject(MemberSerialization.Fields)]
+    public sealed class Worth
+    {
+        public int worthCode;
+        public int amount;
+
+        public Worth() 
+            : this(
+                  0,
+                  0)
+        { }
+
+        public Worth(
+            int worthCode,
+            int amount)
+        {
+            this.worthCode = worthCode;
+            this.amount = amount;
+        }
+    }
+}
