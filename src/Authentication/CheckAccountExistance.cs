@@ -19,9 +19,10 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         {
             public string account;
             /// <summary>
-            /// The relation type defaults to the serial code and is sent as sbyte.
+            /// The relation type defaults to Guest, the account known by its serial code, and is sent
+            /// as sbyte.
             /// </summary>
-            public sbyte relationType = (sbyte)eAccountRelation.SerialCode;
+            public sbyte relationType = (sbyte)eAccountRelation.Guest;
 
             public Request()
             {

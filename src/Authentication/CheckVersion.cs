@@ -23,11 +23,11 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// The enums are stored as int, and both default to None when the client does not send
+            /// The enums are stored as int, and default to Global and Invalid when the client does not send
             /// them.
             /// </summary>
-            public int serviceCode = (int)eServiceLocation.None;
-            public int marketType = (int)eMarketType.None;
+            public int serviceCode = (int)eServiceLocation.Global;
+            public int marketType = (int)eMarketType.Invalid;
             public uint appVersionCode;
             public int dataVersion;
 
@@ -60,9 +60,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
             public int dataVersion;
 
             /// <summary>
-            /// The service state is narrowed to sbyte. It defaults to None.
+            /// The service state is narrowed to sbyte. It defaults to NotService.
             /// </summary>
-            public sbyte serviceState = (sbyte)eServiceState.None;
+            public sbyte serviceState = (sbyte)eServiceState.NotService;
 
             public string accessAddress;
 

@@ -21,9 +21,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// Defaults to the serial code relation when none is given.
+            /// Defaults to Guest, the serial code relation, when none is given.
             /// </summary>
-            public sbyte relationType = (sbyte)eAccountRelation.SerialCode;
+            public sbyte relationType = (sbyte)eAccountRelation.Guest;
             public string account;
             public uint applicationVersion;
             public uint gameDataVersion;

@@ -22,9 +22,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// Defaults to the serial code relation.
+            /// Defaults to Guest, the serial code relation.
             /// </summary>
-            public sbyte relationType = (sbyte)eAccountRelation.SerialCode;
+            public sbyte relationType = (sbyte)eAccountRelation.Guest;
             public string account;
             public Request()
             {

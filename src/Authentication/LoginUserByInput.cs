@@ -22,7 +22,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// Defaults to 0, unlike the other requests, which default to the serial code relation.
+            /// Defaults to 0, Guest, the serial code relation, as the other requests do.
             /// </summary>
             public sbyte accountRelation = 0;
             public string account;

@@ -25,7 +25,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
             /// True links the account and false unlinks it.
             /// </summary>
             public bool relate;
-            public sbyte relationType = (sbyte)eAccountRelation.SerialCode;
+            public sbyte relationType = (sbyte)eAccountRelation.Guest;
 
             public Request()
             {

@@ -25,9 +25,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
             public sbyte actNumber;            
             /// <summary>
             /// Enums are stored as sbyte so they serialize as small numbers. The default is the
-            /// normal in-game mode when the parameterless constructor is used.
+            /// stage mode (eStage) when the parameterless constructor is used.
             /// </summary>
-            public sbyte stageType = (sbyte)TableEnum.eInGameMode.Normal;
+            public sbyte stageType = (sbyte)TableEnum.eInGameMode.eStage;
             public int value;
             public bool isRewardedFirstRepetition;
             /// <summary>

@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using PelveBex.EvilOfDarkness.Protocol.Common;
 using PelveBex.EvilOfDarkness.Protocol.Common.Data;
 using PelveBex.EvilOfDarkness.Protocol.Common.Define;
-using PelveBex.EvilOfDarkness.Protocol.Common.Exception;
 
 namespace PelveBex.EvilOfDarkness.Protocol.Game
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using HTTPMessageProtocol.Protocol;
 using PelveBex.EvilOfDarkness.Protocol.Common;
 using PelveBex.EvilOfDarkness.Protocol.Common.Define;
 

@@ -4,7 +4,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
     using PelveBex.EvilOfDarkness.Protocol.Common;
     using PelveBex.EvilOfDarkness.Protocol.Common.Define;
-    using PelveBex.EvilOfDarkness.Define.Stage;
+    using static PelveBex.EvilOfDarkness.Define.Stage;
 
     public static class StageResultArenaAsync
     {

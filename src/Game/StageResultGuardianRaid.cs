@@ -5,7 +5,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
     using Common.Define;
     using Common.Data;
 
-    using PelveBex.EvilOfDarkness.Define.Stage;
+    using static PelveBex.EvilOfDarkness.Define.Stage;
 
     using Newtonsoft.Json;
 

@@ -5,7 +5,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
     using Common.Define;
     using Common.Data;
     using Newtonsoft.Json;
-    using PelveBex.EvilOfDarkness.Define.Stage;
+    using static PelveBex.EvilOfDarkness.Define.Stage;
     
     /// <summary>
     /// Result of a guild war stage that the client sends when the battle ends. The server answers

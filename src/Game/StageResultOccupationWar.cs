@@ -5,7 +5,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
     using PelveBex.EvilOfDarkness.Protocol.Common;
     using PelveBex.EvilOfDarkness.Protocol.Common.Data;
     using PelveBex.EvilOfDarkness.Protocol.Common.Define;
-    using PelveBex.EvilOfDarkness.Define.Stage;
+    using static PelveBex.EvilOfDarkness.Define.Stage;
 
     public static class StageResultOccupationWar
     {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using PelveBex.EvilOfDarkness.Define;
-using PelveBex.EvilOfDarkness.Define.Stage;
+using static PelveBex.EvilOfDarkness.Define.Stage;
 using PelveBex.EvilOfDarkness.Protocol.Common;
 using PelveBex.EvilOfDarkness.Protocol.Common.Data;
 using PelveBex.EvilOfDarkness.Protocol.Common.Define;

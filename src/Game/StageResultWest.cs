@@ -3,7 +3,6 @@ using ProtoBuf;
 using PelveBex.EvilOfDarkness.Protocol.Common;
 using PelveBex.EvilOfDarkness.Protocol.Common.Data;
 using PelveBex.EvilOfDarkness.Protocol.Common.Define;
-using PelveBex.EvilOfDarkness.Protocol.Network;
 using System;
 
 namespace PelveBex.EvilOfDarkness.Protocol.Game

@@ -1,7 +1,6 @@
 #region Using Statements.
 
 using System;                   // !<-- Base C# library
-using SF.Protocols;             // !<-- ProtocolCode
 using PelveBex.EvilOfDarkness.Protocol.Common;        // !<-- ProtocolLog
 
 using Newtonsoft.Json;           // !<-- JsonObject

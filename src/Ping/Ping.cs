@@ -2,7 +2,6 @@
 
 using System;                   // !<-- Base C# library
 
-using SF.Protocols;             // !<-- ProtocolCode
 
 using Newtonsoft.Json;           // !<-- JsonObject
 

@@ -1,4 +1,4 @@
-using TableEnum;
+using static PelveBex.EvilOfDarkness.TableEnum;
 
 namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
 {

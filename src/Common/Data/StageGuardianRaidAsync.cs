@@ -1,5 +1,5 @@
 using System;
-using TableEnum;
+using static PelveBex.EvilOfDarkness.TableEnum;
 
 namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
 {

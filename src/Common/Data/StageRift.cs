@@ -8,7 +8,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     public sealed class StageRift
     {
         public int stageGrade = 0;
-        public sbyte partyPlayMode = (sbyte)ePartyPlayMode.None;
+        public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
         public UInt64 stageAuthNumber = 0UL;
         public sbyte completedWaveIndex = -1;
         public sbyte nowClearedWaveIndex = -1;

@@ -8,7 +8,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     public class StageTranscendence
     {
         public int stageGrade = 0;
-        public sbyte partyPlayMode = (sbyte)ePartyPlayMode.None;
+        public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
         public UInt64 stageAuthNumber = 0UL;
         public DateTime startDateTime = TimeUtility.MySQL.DateTimeMinimum;
         public SByte clearGrade = 0;

@@ -1,7 +1,5 @@
 using LZ4;
 using System;
-using SF;
-using SF.Network;
 
 namespace PelveBex.EvilOfDarkness.Compress
 {

@@ -2,7 +2,6 @@
 
 using System;                   // !<-- Base C# library
 
-using SF.Protocols;             // !<-- ProtocolCode
 
 using Newtonsoft.Json;           // !<-- JsonObject
 
@@ -521,8 +520,8 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True or False.</returns>
         public static Boolean IsValidPartyPlayMode(ePartyPlayMode mode)
         {
-            // Only None is rejected. A solo mode passes this check but fails IsPartyPlay.
-            return (mode != ePartyPlayMode.None);
+            // Only Invalid is rejected. A solo mode passes this check but fails IsPartyPlay.
+            return (mode != ePartyPlayMode.Invalid);
         }
         /// <summary>
         /// Char Stage State.
@@ -562,8 +561,8 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True or False.</returns>
         public static Boolean IsValidPartyPlayRankType(ePartyPlayRankType type)
         {
-            // Only eNone is rejected.
-            return (type != ePartyPlayRankType.eNone);
+            // Only Invalid is rejected.
+            return (type != ePartyPlayRankType.Invalid);
         }
         /// <summary>
         /// Get a count of party play members.
@@ -593,7 +592,7 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True or False.</returns>
         public static Boolean IsValidOccupationWarMode(eOccupationWarMode mode)
         {
-            // Only eNone is rejected.
+            // Only Invalid is rejected.
             return mode != eOccupationWarMode.eNone;
         }
     }
@@ -610,9 +609,9 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True of false.</returns>
         public static Boolean IsValidState(eAchievementState state)
         {
-            // The inclusive range None..Progress relies on the enum's declared order. A state
-            // placed after Progress is rejected.
-            return (state >= eAchievementState.None && state <= eAchievementState.Progress);
+            // The inclusive range None..Completed relies on the enum's declared order. A state
+            // placed after Completed is rejected.
+            return (state >= eAchievementState.None && state <= eAchievementState.Completed);
         }
         /// <summary>
         /// Verifies the validity of achievement group code.
@@ -673,8 +672,8 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True of False.</returns>
         public static Boolean IsValidState(eQuestState state)
         {
-            // The inclusive range None..Complete relies on the enum's declared order.
-            return state >= eQuestState.None && state <= eQuestState.Complete;
+            // The inclusive range None..Completed relies on the enum's declared order.
+            return state >= eQuestState.None && state <= eQuestState.Completed;
         }
     }
 
