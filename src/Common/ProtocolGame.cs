@@ -24,7 +24,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
     public abstract class ProtocolGameRequest
     {
+        [Newtonsoft.Json.JsonProperty]
         public ulong authenticationNumber                           = 0;
+        [Newtonsoft.Json.JsonProperty]
         public ulong characterId                                    = 0;
 
         public ProtocolGameRequest()                                { }

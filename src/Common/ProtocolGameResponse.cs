@@ -8,11 +8,14 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
     public abstract class ProtocolGameResponse
     {
+        [Newtonsoft.Json.JsonProperty]
         public uint playerNotice                                    = 0;        //보유자 기준 0 ~ 32비트의 플레이어 공지 체크용 변수.
+        [Newtonsoft.Json.JsonProperty]
         public uint playerCharacterNotice                           = 0;        //보유 캐릭 기준 0 ~ 32비트의 캐릭터 공지 체크용 변수.
         /// <summary>
         /// The server's time at response. Without a value it stays DateTime.MinValue.
         /// </summary>
+        [Newtonsoft.Json.JsonProperty]
         public DateTime nowTime;
 
         public ProtocolGameResponse()                               { }

@@ -15,7 +15,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short                          Version     = 1;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public int								productGTC;
@@ -35,7 +35,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public ShopBuyCount						shopBuyCount;

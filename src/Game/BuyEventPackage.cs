@@ -15,7 +15,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short                          Version     = 2;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{			
 			public string							packageName;
@@ -59,7 +59,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int								productCode    = 0;

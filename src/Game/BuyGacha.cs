@@ -14,7 +14,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short Version = 1;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
@@ -40,7 +40,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		}
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			// 용사 가챠 결과

@@ -20,7 +20,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		#endregion // ProtocolDefine
 		
 		#region Request
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
@@ -51,7 +51,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		#endregion // Request
 
 		#region Response
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			/// <summary>

@@ -19,7 +19,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		#endregion // ProtocolDefine
 		
 		#region Request
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public int skillCode = 0;
@@ -47,7 +47,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		#endregion // Request
 
 		#region Response
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			/// <summary>

@@ -18,7 +18,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short Version = 2;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public Request()
@@ -31,7 +31,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		}
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public PlayerCache							matchedPlayer;

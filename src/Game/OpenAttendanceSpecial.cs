@@ -49,11 +49,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			[JsonProperty("enableToRewardForSpecialAttendance", Required = Required.Always)]
 			public Boolean enableToRewardForSpecialAttendance;
 
-			/// <summary>
-			/// Has no JsonProperty, and the class is opt-in, so this field travels only in protobuf
-			/// and never appears in JSON.
-			/// </summary>
 			[ProtoMember(2)]
+			[JsonProperty("specialAttendanceEventCode", Required = Required.Always)]
 			public Int32 specialAttendanceEventCode = default;
 
 			/// <summary>

@@ -16,7 +16,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
@@ -35,7 +35,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public Response()

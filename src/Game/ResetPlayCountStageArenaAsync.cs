@@ -14,7 +14,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short								Version					= 1;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public int									stageCode				= 0;
@@ -45,7 +45,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		}
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int									remainPlayCount;

@@ -13,7 +13,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short								Version					= 1;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public Request()
@@ -26,7 +26,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		}
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int									remainPlayCount;

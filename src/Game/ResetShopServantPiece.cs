@@ -15,7 +15,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short Version = 1;
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public Request()
@@ -28,7 +28,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		}
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public ShopServantPiece						shopServantPiece;

@@ -16,7 +16,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			public int								stageCode = 0;
@@ -42,7 +42,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public Response()

@@ -15,7 +15,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
 
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
@@ -34,7 +34,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public Worth                            reward;

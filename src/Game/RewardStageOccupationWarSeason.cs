@@ -17,7 +17,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const eProtocolCode ProtocolCode = eProtocolCode.RewardOccupationWarSeason;
 		public const short Version = 1;
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
@@ -36,7 +36,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			}
 		}
 
-		[JsonObject(MemberSerialization.OptIn)]
+		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int								winCount;
