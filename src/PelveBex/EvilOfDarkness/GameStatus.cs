@@ -153,7 +153,7 @@ namespace PelveBex.EvilOfDarkness
         /// Flat and ability bonuses are summed before the percent applies: constant 100, ability
         /// 20, percent 50 gives 120 + 120 * 0.5 = 180.
         /// </summary>
-        private float CalculateStatus(eKind kindType)
+        internal float CalculateStatus(eKind kindType)
         {
             int kindIndex = (int)kindType;
             int valueConstantIndex = (int)eValue.Constant;

@@ -29,6 +29,7 @@ namespace PelveBex.EvilOfDarkness
             tmp.magicRegeneration = A.magicRegeneration + B.magicRegeneration;
             tmp.magicSteal = A.magicSteal + B.magicSteal;
             tmp.stamina = A.stamina + B.stamina;
+            tmp.staminaMax = A.staminaMax + B.staminaMax;
             tmp.staminaRegeneration = A.staminaRegeneration + B.staminaRegeneration;
             // The 7 here must match the first dimension of every per-type array. Otherwise the
             // loop either skips entries or throws IndexOutOfRangeException.
@@ -80,6 +81,7 @@ namespace PelveBex.EvilOfDarkness
             tmp.magicRegeneration = A.magicRegeneration - B.magicRegeneration;
             tmp.magicSteal = A.magicSteal - B.magicSteal;
             tmp.stamina = A.stamina - B.stamina;
+            tmp.staminaMax = A.staminaMax - B.staminaMax;
             tmp.staminaRegeneration = A.staminaRegeneration - B.staminaRegeneration;
             for (int i = 0; i < 7; ++i)
             {
@@ -129,6 +131,7 @@ namespace PelveBex.EvilOfDarkness
             tmp.magicRegeneration = A.magicRegeneration * B.magicRegeneration;
             tmp.magicSteal = A.magicSteal * B.magicSteal;
             tmp.stamina = A.stamina * B.stamina;
+            tmp.staminaMax = A.staminaMax * B.staminaMax;
             tmp.staminaRegeneration = A.staminaRegeneration * B.staminaRegeneration;
             for (int i = 0; i < 7; ++i)
             {
@@ -178,6 +181,7 @@ namespace PelveBex.EvilOfDarkness
             tmp.magicRegeneration = A.magicRegeneration / B.magicRegeneration;
             tmp.magicSteal = A.magicSteal / B.magicSteal;
             tmp.stamina = A.stamina / B.stamina;
+            tmp.staminaMax = A.staminaMax / B.staminaMax;
             tmp.staminaRegeneration = A.staminaRegeneration / B.staminaRegeneration;
             for (int i = 0; i < 7; ++i)
             {
@@ -227,6 +231,7 @@ namespace PelveBex.EvilOfDarkness
             target.magicRegeneration = magicRegeneration;
             target.magicSteal = magicSteal;
             target.stamina = stamina;
+            target.staminaMax = staminaMax;
             target.staminaRegeneration = staminaRegeneration;
             for (int i = 0; i < 7; ++i)
             {
@@ -258,8 +263,39 @@ namespace PelveBex.EvilOfDarkness
             target.treasureChance = treasureChance;
         }
 
+        /// <summary>
+        /// Takes each kind's final value from status into the value it names; life and magic start
+        /// full. Kinds that name nothing here are left out.
+        /// </summary>
         public void Setup(GameStatus status)
         {
+            lifeMax = status.CalculateStatus(GameStatus.eKind.Life);
+            life = lifeMax;
+            magicMax = status.CalculateStatus(GameStatus.eKind.Mana);
+            magic = magicMax;
+            lifeRegeneration = status.CalculateStatus(GameStatus.eKind.RegenLifePer5Second);
+            magicRegeneration = status.CalculateStatus(GameStatus.eKind.RegenManaPer5Second);
+            // Damage types 0, 1 and 2 are universal, physical and magical.
+            GameStatus.eKind[] damageKinds = { GameStatus.eKind.AllDamage, GameStatus.eKind.PhysicalDamage, GameStatus.eKind.MagicalDamage };
+            for (int i = 0; i < damageKinds.Length; ++i)
+            {
+                for (int j = 0; j < 2; ++j)
+                {
+                    damages[i, j] = status.CalculateStatus(damageKinds[i]);
+                }
+            }
+            penetrations[0] = status.CalculateStatus(GameStatus.eKind.Penetration);
+            accuracyRatio = status.CalculateStatus(GameStatus.eKind.Accuracy);
+            evasionRatio = status.CalculateStatus(GameStatus.eKind.Evasion);
+            criticalStrikeHitRatio = status.CalculateStatus(GameStatus.eKind.Critical);
+            criticalStrikeFactor = status.CalculateStatus(GameStatus.eKind.CriticalDamage);
+            attackSpeedRatio = status.CalculateStatus(GameStatus.eKind.AttackSpeedPercent);
+            lifeSteal = status.CalculateStatus(GameStatus.eKind.AbsorbLifePercent);
+            magicSteal = status.CalculateStatus(GameStatus.eKind.AbsorbManaPercent);
+            reduceSkillCooldownTimeRatio = status.CalculateStatus(GameStatus.eKind.ReduceSkillCoolTimePercent);
+            reduceSkillUsingCostRatio = status.CalculateStatus(GameStatus.eKind.ReduceSkillMagicPointPercent);
+            extraGameMoneyRatio = status.CalculateStatus(GameStatus.eKind.ExtraGamePlayMoneyPercent);
+            extraExperienceRatio = status.CalculateStatus(GameStatus.eKind.ExtraExperiencePercent);
         }
 
         public float Life
