@@ -18,5 +18,22 @@ namespace Protocol.Tests
             Assert.True(packed.Length < data.Length);
             Assert.Equal(data, LZ4Compressor.Decompress(packed));
         }
+
+        [Fact]
+        public void AStoredLengthThatCannotFitTheDataIsRefused()
+        {
+            byte[] packed = LZ4Compressor.Compress(Encoding.UTF8.GetBytes(new string('b', 300)));
+
+            byte[] tooLong = (byte[])packed.Clone();
+            Array.Copy(BitConverter.GetBytes(int.MaxValue), tooLong, 4);
+            byte[] negative = (byte[])packed.Clone();
+            Array.Copy(BitConverter.GetBytes(-1), negative, 4);
+            byte[] shortOfTheBlock = (byte[])packed.Clone();
+            Array.Copy(BitConverter.GetBytes(301), shortOfTheBlock, 4);
+
+            Assert.Throws<ArgumentException>(() => LZ4Compressor.Decompress(tooLong));
+            Assert.Throws<ArgumentException>(() => LZ4Compressor.Decompress(negative));
+            Assert.Throws<ArgumentException>(() => LZ4Compressor.Decompress(shortOfTheBlock));
+        }
     }
 }

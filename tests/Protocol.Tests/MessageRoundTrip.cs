@@ -53,6 +53,14 @@ namespace Protocol.Tests
         }
 
         /// <summary>
+        /// A new instance of the type, built as Check builds it.
+        /// </summary>
+        public static object Build(Type type)
+        {
+            return new ValueGenerator(new List<string>(), new string[0]).Build(type, 0);
+        }
+
+        /// <summary>
         /// Serializes the message as the content of an envelope with its class's ProtocolCode and
         /// Version, serializes the envelope, and reads both back.
         /// </summary>
@@ -80,14 +88,14 @@ namespace Protocol.Tests
         /// <summary>
         /// Every plain value in the object graph, keyed by its field path.
         /// </summary>
-        public static Dictionary<string, string> Leaves(object value, string path)
+        public static Dictionary<string, string> Leaves(object value, string path, Func<FieldInfo, bool> include = null)
         {
             var leaves = new Dictionary<string, string>();
-            Walk(value, path, leaves, 0);
+            Walk(value, path, leaves, 0, include ?? (f => true));
             return leaves;
         }
 
-        static void Walk(object value, string path, Dictionary<string, string> leaves, int depth)
+        static void Walk(object value, string path, Dictionary<string, string> leaves, int depth, Func<FieldInfo, bool> include)
         {
             string plain = Plain(value);
             if (value == null || depth > 8)
@@ -100,18 +108,18 @@ namespace Protocol.Tests
             if (value is IDictionary dictionary)
             {
                 foreach (DictionaryEntry entry in dictionary)
-                    Walk(entry.Value, path + "[" + Plain(entry.Key) + "]", leaves, depth + 1);
+                    Walk(entry.Value, path + "[" + Plain(entry.Key) + "]", leaves, depth + 1, include);
                 return;
             }
             if (value is IEnumerable items)
             {
                 int index = 0;
                 foreach (object item in items)
-                    Walk(item, path + "[" + index++ + "]", leaves, depth + 1);
+                    Walk(item, path + "[" + index++ + "]", leaves, depth + 1, include);
                 return;
             }
-            foreach (FieldInfo field in Fields(value.GetType()))
-                Walk(field.GetValue(value), path + "." + field.Name, leaves, depth + 1);
+            foreach (FieldInfo field in Fields(value.GetType()).Where(include))
+                Walk(field.GetValue(value), path + "." + field.Name, leaves, depth + 1, include);
         }
 
         public static IEnumerable<FieldInfo> Fields(Type type)

@@ -571,7 +571,7 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>Count.</returns>
         public static Int32 GetPartyMemberCount(ePartyPlayMode mode)
         {
-            // Stays 0 for every mode that is not a party mode, None included, so callers must not
+            // Stays 0 for every mode that is not a party mode, Invalid included, so callers must not
             // divide by the result.
             Int32 Count = 0;
             // Each party mode maps to its head count: Party2 gives 2, Party3 gives 3, Party4 gives
