@@ -1,4 +1,9 @@
+using System;
 using System.Linq;
+using PelveBex.EvilOfDarkness;
+using PelveBex.EvilOfDarkness.Protocol.Cheat;
+using PelveBex.EvilOfDarkness.Protocol.Common;
+using PelveBex.EvilOfDarkness.Protocol.Common.Data;
 using Xunit;
 
 namespace Protocol.Tests
@@ -33,6 +38,29 @@ namespace Protocol.Tests
             Assert.Equal(count, messages.Select(t => t.DeclaringType).Distinct().Count());
             var lost = MessageRoundTrip.Check(messages);
             Assert.True(lost.Count == 0, string.Join("\n", lost));
+        }
+    
+        [Fact]
+        public void CheatRepeatCountDefaultsToTheFirstActAndNoOperation()
+        {
+            var request = new SetupStageRepeatCount.Request(1, 2, TableEnum.eInGameMode.eEliteStage, 5, true);
+
+            var read = (SetupStageRepeatCount.Request)MessageRoundTrip.ThroughEnvelope(request);
+
+            Assert.Equal(ConstValue.FirstActNumber, read.actNumber);
+            Assert.Equal(1, read.actNumber);
+            Assert.Equal((sbyte)MathUtility.Operation.eType.None, read.operationType);
+            Assert.Equal((sbyte)TableEnum.eInGameMode.eStage, new SetupStageRepeatCount.Request().stageType);
+        }
+
+        [Fact]
+        public void StageRecordsStartAtMySqlsSmallestDate()
+        {
+            var smallest = new DateTime(1000, 1, 1, 0, 0, 0);
+
+            Assert.Equal(smallest, new StageNormal().startDateTime);
+            Assert.Equal(smallest, new GuildMember().lastJoinedDateTime);
+            Assert.Equal(smallest, new StageElite().startDateTime);
         }
     }
 }
