@@ -23,8 +23,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// The enums are stored as int, and default to Global and Invalid when the client does not send
-            /// them.
+            /// The enums are stored as int, and default to Global and Invalid when the client does not
+            /// send them.
             /// </summary>
             public int serviceCode = (int)eServiceLocation.Global;
             public int marketType = (int)eMarketType.Invalid;

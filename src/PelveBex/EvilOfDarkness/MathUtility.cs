@@ -20,7 +20,7 @@ namespace PelveBex.EvilOfDarkness
         public static class Operation
         {
             /// <summary>
-            /// The arithmetic applied to a value; None leaves the choice to the receiver's default.
+            /// The arithmetic that a developer command applies to a value.
             /// </summary>
             public enum eType
             {

@@ -7,7 +7,7 @@ namespace PelveBex.EvilOfDarkness
         /// <summary>
         /// The largest difference at which two floats count as equal.
         /// </summary>
-        public const float Epsilon = 1e-6f;
+        private const float Epsilon = 1e-6f;
 
         public static bool EqualEpsilon(float a, float b)
         {
