@@ -18,26 +18,18 @@ namespace Protocol.Tests
             return typeof(ProtobufSerializer).GetMethod("Deserialize").MakeGenericMethod(value.GetType()).Invoke(null, new object[] { bytes });
         }
 
-        /// <summary>
-        /// Messages whose proto members hold records that are not contracts (Worth, GuildRank,
-        /// StageWestActRecord); protobuf refuses them, as the first commit has them.
-        /// </summary>
-        static readonly Type[] NotContractRecords =
-        {
-            typeof(GetGuildRankByGuildWarPoint.Response), typeof(GetStageWestAccomplishmentsInAct.Response),
-            typeof(StageResultRealTimeRaid.Response), typeof(StageResultWest.Response),
-        };
-
         [Fact]
         public void ProtoContractClassesReadBackEveryProtoMember()
         {
             var contracts = typeof(ProtocolBase).Assembly.GetTypes()
                 .Where(t => t.IsClass && !t.IsAbstract && t.GetCustomAttribute<ProtoContractAttribute>() != null).ToList();
-            Func<FieldInfo, bool> protoMembers = f => f.GetCustomAttribute<ProtoMemberAttribute>() != null;
+            Func<FieldInfo, bool> protoMembers = f => f.GetCustomAttribute<ProtoMemberAttribute>() != null
+                || f.DeclaringType.GetCustomAttribute<ProtoContractAttribute>()?.ImplicitFields == ImplicitFields.AllFields;
 
             Assert.Contains(typeof(EquipmentItem), contracts);
             Assert.Contains(typeof(ScLogin.Request), contracts);
-            foreach (Type type in contracts.Except(NotContractRecords))
+            Assert.Contains(typeof(Worth), contracts);
+            foreach (Type type in contracts)
             {
                 object sent = MessageRoundTrip.Build(type);
                 var expected = MessageRoundTrip.Leaves(sent, type.Name, protoMembers);

@@ -4,6 +4,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     // Guild
     //============================================================================================================================================
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public sealed class Guild
     {
         /// <summary>

@@ -4,6 +4,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     // Guild Rank
     //============================================================================================================================================
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class GuildRank
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     // Guild Skill
     //============================================================================================================================================
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public sealed class GuildSkill
     {
         public Skill skill;

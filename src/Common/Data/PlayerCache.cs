@@ -6,6 +6,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     // PlayerCache
     //============================================================================================================================================
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public sealed class PlayerCache
     {
         /// <summary>

@@ -22,6 +22,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     }
 
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public sealed class StageWest
     {
         /// <summary>
@@ -47,6 +48,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     /// Like the other act records but with no clear grade.
     /// </summary>
     [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public class StageWestActRecord
     {
         public sbyte actNumber;

@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
 {
     [JsonObject(MemberSerialization.Fields)]
+    [ProtoBuf.ProtoContract(ImplicitFields = ProtoBuf.ImplicitFields.AllFields)]
     public sealed class Worth
     {
         public int worthCode;

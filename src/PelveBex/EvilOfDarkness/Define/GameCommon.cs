@@ -592,7 +592,7 @@ namespace PelveBex.EvilOfDarkness.Define
         /// <returns>True or False.</returns>
         public static Boolean IsValidOccupationWarMode(eOccupationWarMode mode)
         {
-            // Only Invalid is rejected.
+            // Only eNone is rejected.
             return mode != eOccupationWarMode.eNone;
         }
     }
