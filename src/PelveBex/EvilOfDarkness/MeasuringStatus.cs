@@ -279,9 +279,10 @@ namespace PelveBex.EvilOfDarkness
             GameStatus.eKind[] damageKinds = { GameStatus.eKind.AllDamage, GameStatus.eKind.PhysicalDamage, GameStatus.eKind.MagicalDamage };
             for (int i = 0; i < damageKinds.Length; ++i)
             {
+                float damage = status.CalculateStatus(damageKinds[i]);
                 for (int j = 0; j < 2; ++j)
                 {
-                    damages[i, j] = status.CalculateStatus(damageKinds[i]);
+                    damages[i, j] = damage;
                 }
             }
             penetrations[0] = status.CalculateStatus(GameStatus.eKind.Penetration);
