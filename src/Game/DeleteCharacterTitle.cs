@@ -15,17 +15,18 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public const short Version = 1;
 
 		/// <summary>
-		/// The request body carries only the base identity fields, so the title argument is not
-		/// serialized.
+		/// Names the title to delete beside the base identity fields.
 		/// </summary>
 		[JsonObject(MemberSerialization.Fields)]
 		public sealed class Request : ProtocolGameRequest
 		{
+			public string title;
+
 			public Request() {  }
 			
 			public Request(UInt64 authenticationNumber, UInt64 characterId, string title) : base(authenticationNumber, characterId)
 			{
-                
+				this.title = title;
 			}
 		}
 
@@ -45,7 +46,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
 			public void Set(UInt32 checkedPlayerGuildName, UInt32 checkedCharacterGuildName, DateTime nowTime, Worth characterTitleTicket)
 			{
-				
+				Set(checkedPlayerGuildName, checkedCharacterGuildName, nowTime);
 			}
 		}
 	}

@@ -34,7 +34,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
         }
 
         [Newtonsoft.Json.JsonObject(Newtonsoft.Json.MemberSerialization.OptOut)]
-        public class Response
+        public class Response : ProtocolGameResponse
         {
             /// <summary>
             /// The array is stored by reference and may be null.
@@ -45,7 +45,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
             {
             }
 
-            public Response(PlayerCache[] requestFriends)
+            public Response(uint playerNotice, uint playerCharacterNotice, System.DateTime nowTime, PlayerCache[] requestFriends)
+                : base(playerNotice, playerCharacterNotice, nowTime)
             {
                 this.requestFriends = requestFriends;
             }

@@ -82,11 +82,12 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 				DateTime nowTime,
 
 				StageWestActRecord actRecordWest,
+				Int32 sumOfStageEliteClearGrades,
 				StageWest[] accomplishments
 			)
 				: base(playerNotice, playerCharacterNotice, nowTime)
 			{
-				Set(playerNotice, playerCharacterNotice, nowTime, actRecordWest, this.sumOfStageEliteClearGrades, accomplishments);
+				Set(playerNotice, playerCharacterNotice, nowTime, actRecordWest, sumOfStageEliteClearGrades, accomplishments);
 			}
 
 			public void Set(

@@ -35,7 +35,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			public Int32 engineState = default;
 
 			public Request() { }
-			public Request(UInt64 authenticationNumber) { }
+			public Request(UInt64 authenticationNumber) { this.authenticationNumber = authenticationNumber; }
 		}
 
 		/// <summary>

@@ -32,6 +32,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 				UInt64 authenticationNumber
 			)
 			{
+				this.authenticationNumber = authenticationNumber;
 			}
 		}
 

@@ -42,8 +42,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 
 			public Request() { }
 			/// <summary>
-			/// Copies the three strings as given. A null argument replaces the empty default with
-			/// null.
+			/// Stores the authentication number and copies the three strings as given. A null
+			/// argument replaces the empty default with null.
 			/// </summary>
 			public Request(
 				UInt64 authenticationNumber,
@@ -52,6 +52,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 				string sgpUserPw
 			)
 			{
+				this.authenticationNumber = authenticationNumber;
 				this.serialCode = serialCode;
 				this.sgpUserId = sgpUserId;
 				this.sgpUserPw = sgpUserPw;

@@ -4,6 +4,7 @@ using PelveBex.EvilOfDarkness;
 using PelveBex.EvilOfDarkness.Protocol.Cheat;
 using PelveBex.EvilOfDarkness.Protocol.Common;
 using PelveBex.EvilOfDarkness.Protocol.Common.Data;
+using PelveBex.EvilOfDarkness.Protocol.Game;
 using Xunit;
 
 namespace Protocol.Tests
@@ -19,11 +20,14 @@ namespace Protocol.Tests
             var lost = MessageRoundTrip.Check(messages,
                 // Taken by the constructor and, as its doc says, not carried.
                 "ClearStageImmediatelyNormal.Request.userId", "ClearStageImmediatelyWest.Request.userId",
-                "RewardStageGuardianRaidRepetition.Request.userId", "DeleteCharacterTitle.Request.title",
-                // Taken by the constructor with no field to hold it, as the first commit has them.
-                "AttendGuild.Request.guildMemberId", "PrestoCosCheck.Request.authenticationNumber",
-                "ScGetUser.Request.authenticationNumber", "ScLogin.Request.authenticationNumber", "ScWalletList.Request.authenticationNumber");
+                "RewardStageGuardianRaidRepetition.Request.userId",
+                // Taken by the constructor with no field to hold it, as the first commit has it.
+                "AttendGuild.Request.guildMemberId");
             Assert.True(lost.Count == 0, string.Join("\n", lost));
+
+            var titleDeleted = new DeleteCharacterTitle.Response();
+            titleDeleted.Set(1, 2, new DateTime(2021, 3, 4), null);
+            Assert.Equal(new DateTime(2021, 3, 4), ((DeleteCharacterTitle.Response)MessageRoundTrip.ThroughEnvelope(titleDeleted)).nowTime);
         }
 
         [Theory]
