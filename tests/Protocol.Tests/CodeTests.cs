@@ -43,6 +43,9 @@ namespace Protocol.Tests
             Assert.Equal("InvalidAuthenticationNumber", Common.ErrorCodeText(Common.InvalidAuthenticationNumber));
             Assert.Equal("ValueIsEqual", Common.ErrorCodeText(1));
             Assert.Null(Common.ErrorCodeText(Common.ReviveInstantlyCountIsOver));
+            Assert.Equal("AchievementWasCompletedAlready", Common.ErrorCodeText(Common.AchievementWasCompletedAlready));
+            Assert.Equal("NotRequestAchivementComplete", Common.ErrorCodeText(Common.NotRequestAchivementComplete));
+            Assert.Equal("NotRequestMissionComplete", Common.ErrorCodeText(Common.NotRequestMissionComplete));
         }
 
         [Fact]

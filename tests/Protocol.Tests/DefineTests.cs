@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using PelveBex.EvilOfDarkness;
 using PelveBex.EvilOfDarkness.Define;
@@ -139,6 +140,17 @@ namespace Protocol.Tests
             code.MidPart = 7;
             Assert.Equal("-2 : 7 : 40000", code.ToString());
             Assert.True(new TypeCode(1, 2, 3).IsValid);
+        }
+
+        [Fact]
+        public void GeneralTypeCodesOfOneValueAreEqualAndSortByValue()
+        {
+            var codes = new[] { new TypeCode(1, 2, 4), TypeCode.Parse("1 : 2 : 3") };
+
+            Assert.True(new TypeCode(1, 2, 3).Equals((object)codes[1]));
+            Assert.True(new HashSet<TypeCode>(codes).Contains(new TypeCode(1, 2, 4)));
+            Array.Sort(codes);
+            Assert.Equal(3, codes[0].LowPart);
         }
 
         [Fact]

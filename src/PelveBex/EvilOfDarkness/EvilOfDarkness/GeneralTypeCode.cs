@@ -88,7 +88,7 @@ namespace PelveBex.EvilOfDarkness.EvilOfDarkness
 
         public override bool Equals(object Object)
         {
-            return this.value.Equals(Object);
+            return this.value.Equals(Object is GeneralTypeCode ? ((GeneralTypeCode)Object).value : Object);
         }
 
         public override int GetHashCode()
@@ -103,7 +103,7 @@ namespace PelveBex.EvilOfDarkness.EvilOfDarkness
 
         public int CompareTo(object Value)
         {
-            return this.value.CompareTo(Value);
+            return this.value.CompareTo(Value is GeneralTypeCode ? ((GeneralTypeCode)Value).value : Value);
         }
 
         public int CompareTo(int Value)

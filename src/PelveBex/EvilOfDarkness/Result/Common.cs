@@ -341,17 +341,8 @@ namespace PelveBex.EvilOfDarkness.Result
 		public const int MissionIsNotActivated = 3022;			// 활성화 되지 않은 임무임(완료된 임무꺼나)
 		public const int MissionIsNotAttainToGoal = 3023;		// 목표값을 충족시키지 못함
 		public const int MissionIsNotCompleted = 3024;			// 완료되지 않은 임무임(미완료)
-		/// <summary>
-		/// Same value as AchievementWasCompletedAlready (3005). A comparison against either
-		/// constant matches both. In the text table the mission entry is written later, so looking
-		/// up 3005 yields "MissionWasCompletedAlready".
-		/// </summary>
-		public const int MissionWasCompletedAlready = 3005;		// 이미 임무가 완료됨
-		/// <summary>
-		/// Same value as NotRequestAchivementComplete (3006). Looking up 3006 in the text table
-		/// yields "NotRequestMissionComplete", because that entry is written later.
-		/// </summary>
-		public const int NotRequestMissionComplete = 3006;		// 임무 완료 요청을 하지 않은 임무임
+		public const int MissionWasCompletedAlready = 3025;		// 이미 임무가 완료됨
+		public const int NotRequestMissionComplete = 3026;		// 임무 완료 요청을 하지 않은 임무임
 		public const int QuestDataIsNotExist = 3041;			// 퀘스트 데이터가 없음
 		public const int AlreadyCompleteQuest = 3042;			// 이미 목표를 완료한 퀘스트
 		public const int NeedToRefreshQuest = 3043;				// 퀘스트 갱신이 필요함
@@ -739,11 +730,7 @@ namespace PelveBex.EvilOfDarkness.Result
 			errorTextTable[AchievementIsNotActivated] = "AchievementIsNotActivatedOrCompletedAlready";
 			errorTextTable[AchievementIsNotAttainToGoal] = "AchievementIsNotAttainToGoal";
 			errorTextTable[AchievementIsNotCompleted] = "AchievementIsNotCompleted";
-			// Replaced a few lines below by the MissionWasCompletedAlready entry, which shares the
-			// value 3005.
 			errorTextTable[AchievementWasCompletedAlready] = "AchievementWasCompletedAlready";
-			// Replaced a few lines below by the NotRequestMissionComplete entry, which shares the
-			// value 3006.
 			errorTextTable[NotRequestAchivementComplete] = "NotRequestAchivementComplete";
 			errorTextTable[AchievementRecordIsNotExist] = "AchievementRecordIsNotExist";
 			errorTextTable[MissionDataIsNotExist] = "MissionDataIsNotExist";
