@@ -148,7 +148,7 @@ namespace Protocol.Tests
             var codes = new[] { new TypeCode(1, 2, 4), TypeCode.Parse("1 : 2 : 3") };
 
             Assert.True(new TypeCode(1, 2, 3).Equals((object)codes[1]));
-            Assert.True(new HashSet<TypeCode>(codes).Contains(new TypeCode(1, 2, 4)));
+            Assert.Contains(new TypeCode(1, 2, 4), new HashSet<TypeCode>(codes));
             Array.Sort(codes);
             Assert.Equal(3, codes[0].LowPart);
         }
