@@ -21,9 +21,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
 			/// <summary>
 			/// Stored as sbyte; the eDataPossessionTarget value must fit in -128..127.
 			/// </summary>
-			public sbyte		achievementType	= 0;		// eDataPossessionTarget
-			public int			groupHigh		= 0;		// eAchievementGroupHigh
-			public int			groupMid		= 0;		// eAchievementGroupMid
+			public sbyte		achievementType	= (sbyte)eDataPossessionTarget.Invalid;
+			public int			groupHigh		= (int)eAchievementGroupHigh.Invalid;
+			public int			groupMid		= (int)eAchievementGroupMid.Invalid;
 			/// <summary>
 			/// groupLow, setupGrade and setupRecord have no initialiser and so default to 0.
 			/// </summary>
@@ -32,7 +32,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
 			/// <summary>
 			/// Raw eAchievementState narrowed to sbyte.
 			/// </summary>
-			public sbyte		setupState		= 0;		// eAchievementState
+			public sbyte		setupState		= (sbyte)eAchievementState.None;
 			public long			setupRecord;
 
 			public Request() { }

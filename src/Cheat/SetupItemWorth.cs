@@ -26,12 +26,11 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
 			/// Raw MathUtility.Operation.eType value stored as sbyte; the operation applies to
 			/// every entry.
 			/// </summary>
-			public sbyte	operationType	= 0;
+			public sbyte	operationType	= (sbyte)MathUtility.Operation.eType.None;
 
 			public Request() { }
 			public Request(ulong authenticationNumber, ulong characterId, Worth[] worthes, MathUtility.Operation.eType operationType) : base(authenticationNumber, characterId)
 			{
-				this.operationType	= 0;
 				this.worthes		= worthes;
 				this.operationType	= (sbyte)operationType;
 			}

@@ -21,7 +21,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
 			/// <summary>
 			/// Raw eMissionState narrowed to sbyte, so values must fit in -128..127.
 			/// </summary>
-			public sbyte	setupState	= 0;
+			public sbyte	setupState	= (sbyte)eMissionState.None;
 			/// <summary>
 			/// Defaults to 0 when the key is missing.
 			/// </summary>

@@ -23,7 +23,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Cheat
 			/// <summary>
 			/// The SetupType value narrowed to sbyte; it must fit in -128..127.
 			/// </summary>
-			public sbyte		setupType		= 0;
+			public sbyte		setupType		= (sbyte)SetupType.Invalid;
 
 			public Request() { }
 			/// <summary>
