@@ -22,9 +22,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Authentication
         public sealed class Request : ProtocolAuthRequest
         {
             /// <summary>
-            /// Defaults to 0, Guest, the serial code relation, as the other requests do.
+            /// Defaults to Guest, the serial code relation, as the other requests do.
             /// </summary>
-            public sbyte accountRelation = 0;
+            public sbyte accountRelation = (sbyte)eAccountRelation.Guest;
             public string account;
             public uint applicationVersion;
             public uint gameDataVersion;
