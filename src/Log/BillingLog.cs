@@ -34,7 +34,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
             /// <summary>
             /// 마켓 타입 < (eMarketType)
             /// </summary>
-            public SByte marketType = -1;
+            public SByte marketType = (SByte)eMarketType.Invalid;
 
             /// <summary>
             /// 패키지 명
@@ -69,7 +69,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
             /// <summary>
             /// 상태
             /// </summary>
-            public SByte state = 0;
+            public SByte state = (SByte)eBillingState.None;
             #endregion // : Property :
 
             /// <summary>

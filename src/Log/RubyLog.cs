@@ -21,10 +21,10 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 			public int amount;
 			public int afterAmount;
 			/// <summary>
-			/// Zero is the route value for a record built without Set.
+			/// None is the route value for a record built without Set.
 			/// </summary>
-			public byte getRoute = 0;
-			public byte consumeRoute = 0;
+			public byte getRoute = (byte)eRoute.None;
+			public byte consumeRoute = (byte)eRoute.None;
 			public Request()
 			{
 			}
