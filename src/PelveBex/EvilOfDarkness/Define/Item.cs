@@ -16,7 +16,7 @@ namespace PelveBex.EvilOfDarkness.Define
 
         public static bool IsValidID(UInt64 value)
         {
-            return 0UL == value ? false : true;
+            return InvalidID == value ? false : true;
         }
 
         public static eEquipType ParseItemType(string value)
@@ -31,12 +31,12 @@ namespace PelveBex.EvilOfDarkness.Define
 
         public static bool IsEquipment(eEquipType itemType)
         {
-            return ((int)itemType < 1 || (int)itemType >= 13) ? false : true;
+            return (itemType < eEquipType.Head || itemType >= eEquipType.Length) ? false : true;
         }
 
         public static bool IsWorth(eEquipType itemType)
         {
-            return (int)itemType > 13 ? true : false;
+            return itemType > eEquipType.Length ? true : false;
         }
 
         public static bool IsConsume(eEquipType itemType)

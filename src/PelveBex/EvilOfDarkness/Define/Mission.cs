@@ -6,7 +6,7 @@ namespace PelveBex.EvilOfDarkness.Define
 
         public static bool IsValidState(eMissionState state)
         {
-            return ((int)state < 0 || (int)state > 6) ? false : true;
+            return (state < eMissionState.None || state > eMissionState.Completed) ? false : true;
         }
 
         public static bool IsValidGroup(int groupHigh, int groupMid, int groupLow)
@@ -21,7 +21,7 @@ namespace PelveBex.EvilOfDarkness.Define
 
         public static bool IsValidPeriodType(eMissionPeriodType type)
         {
-            return ((int)type < 0 || (int)type > 3) ? false : true;
+            return (type < eMissionPeriodType.None || type > eMissionPeriodType.Monthly) ? false : true;
         }
     }
 }

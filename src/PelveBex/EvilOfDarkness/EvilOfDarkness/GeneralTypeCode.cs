@@ -124,7 +124,7 @@ namespace PelveBex.EvilOfDarkness.EvilOfDarkness
 
         int Combine(SByte HighPart, Byte MidPart, UInt16 LowPart)
         {
-            this.value = (int)(HighPart << 24) + (MidPart << 16) + (LowPart);
+            this.value = (HighPart << 24) + (MidPart << 16) + (LowPart);
             return this.value;
         }
 
