@@ -160,11 +160,11 @@ namespace PelveBex.EvilOfDarkness
             int valuePercentIndex = (int)eValue.Percent;
             int valueAbilityIndex = (int)eValue.Ability;
 
-            float abilityCalculatedPoint = abilityPoints[kindIndex, valueConstantIndex];
+            float constantValue = abilityPoints[kindIndex, valueConstantIndex];
             // Percent is stored as a whole number, so 50 means 50%.
             float percentValue = abilityPoints[kindIndex, valuePercentIndex] * 0.01f;
-            float abilityByconstantValue = abilityPoints[kindIndex, valueAbilityIndex];
-            float finalStatus = (abilityCalculatedPoint + abilityByconstantValue) + ((abilityCalculatedPoint + abilityByconstantValue) * percentValue);
+            float abilityValue = abilityPoints[kindIndex, valueAbilityIndex];
+            float finalStatus = (constantValue + abilityValue) + ((constantValue + abilityValue) * percentValue);
 
             return finalStatus;
         }

@@ -15,12 +15,12 @@ namespace PelveBex.EvilOfDarkness.Encrypt
         {
             System.Security.Cryptography.MD5 md5 = new MD5CryptoServiceProvider();
 
-            Byte[] tmpByte = md5.ComputeHash(System.Text.Encoding.ASCII.GetBytes(key));
+            Byte[] hash = md5.ComputeHash(System.Text.Encoding.ASCII.GetBytes(key));
 
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
 
-            foreach (Byte tmpByte_ in tmpByte)
-                builder.AppendFormat("{0:x2}", tmpByte_);
+            foreach (Byte hashByte in hash)
+                builder.AppendFormat("{0:x2}", hashByte);
 
             return builder.ToString();
         }
@@ -31,9 +31,7 @@ namespace PelveBex.EvilOfDarkness.Encrypt
 
             if (!string.IsNullOrEmpty(str) && str.Length % 2 == 0)
             {
-                SoapHexBinary shb = null;
-
-                shb = SoapHexBinary.Parse(str);
+                SoapHexBinary shb = SoapHexBinary.Parse(str);
 
                 returnBytes = shb.Value;
             }
