@@ -5,12 +5,12 @@ using TimeUtility;
 namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
 {
     /// <summary>
-    /// A record built without arguments has type -1 and count 0 until the fields are filled.
+    /// A record built without arguments has type None and count 0 until the fields are filled.
     /// </summary>
     [JsonObject(MemberSerialization.Fields)]
     public sealed class AttendanceRecord
     {
-        public sbyte attendanceType  = -1;
+        public sbyte attendanceType  = (sbyte)eAttendanceType.None;
         public bool isExistReward;
         public sbyte attendanceCount;
 

@@ -20,7 +20,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         /// Stored as an sbyte cast from eGuildState, so the enum values must fit the sbyte range of
         /// -128 to 127.
         /// </summary>
-        public sbyte state                                          = 0;
+        public sbyte state                                          = (sbyte)eGuildState.Public;
         public bool needJoinPermission;
         public ulong masterPlayerId;
         public PlayerCache masterPlayer;

@@ -12,7 +12,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         /// Stored as an sbyte cast from ePartyPlayRankType, so enum values outside -128 to 127
         /// would wrap.
         /// </summary>
-        public sbyte rankType                                                   = 0;
+        public sbyte rankType                                                   = (sbyte)ePartyPlayRankType.Invalid;
         public int ranking;
 
         public PartyPlayRank()                                                  { }

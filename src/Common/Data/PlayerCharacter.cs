@@ -37,9 +37,9 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         {
             [ProtoMember(1, IsRequired = true)] public ulong      characterId           = default;
             /// <summary>
-            /// -1 is the class value for a record built without arguments.
+            /// None is the class value for a record built without arguments.
             /// </summary>
-            [ProtoMember(2, IsRequired = true)] public sbyte      characterClass        = -1;
+            [ProtoMember(2, IsRequired = true)] public sbyte      characterClass        = (sbyte)eCharacterClass.None;
             [ProtoMember(3, IsRequired = true)] public string     title;
             [ProtoMember(4, IsRequired = true)] public sbyte      titleColorKey         = default;
             [ProtoMember(5, IsRequired = true)] public int        level                 = default;

@@ -10,7 +10,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
     public sealed class Servant
     {
         [ProtoMember(1, IsRequired = true)] public int typeCode = default;
-        [ProtoMember(2, IsRequired = true)] public sbyte grade  = 0;
+        [ProtoMember(2, IsRequired = true)] public sbyte grade  = (sbyte)TableEnum.eSummonGrade.None;
         [ProtoMember(3, IsRequired = true)] public sbyte equipSlotIndex = -1;
         [ProtoMember(4, IsRequired = true)] public int level;
         [ProtoMember(5)] public long experience = default;

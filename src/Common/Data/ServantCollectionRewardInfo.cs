@@ -8,7 +8,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         /// <summary>
         /// An sbyte cast from eSummonGrade.
         /// </summary>
-        public sbyte grade                                                      = 0;                    
+        public sbyte grade                                                      = (sbyte)eSummonGrade.None;                    
         public bool isRewarded;
 
         public ServantCollectionRewardInfo()                                    { }

@@ -13,7 +13,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         /// <summary>
         /// An sbyte cast from ePartyPlayMode.
         /// </summary>
-        public sbyte partyPlayMode = 0;
+        public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
         public ulong stageAuthNumber = 0;
         /// <summary>
         /// Defaults to the MySQL minimum so an unset start time can still be stored.
