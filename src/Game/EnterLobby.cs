@@ -22,10 +22,10 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
         public sealed class Request : ProtocolGameRequest
         {
             /// <summary>
-            /// The market is stored as a raw sbyte rather than as eMarketType, and -1 is the value
+            /// The market is stored as a raw sbyte rather than as eMarketType, and Invalid is the value
             /// sent before Set runs.
             /// </summary>
-            public sbyte marketType = -1;
+            public sbyte marketType = (sbyte)eMarketType.Invalid;
             public sbyte platformType;
             public string deviceModel;
             public string deviceOs;

@@ -23,7 +23,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// Stored as sbyte rather than as the enum, so the wire carries the enum's numeric
 			/// value. Enum values must therefore fit in the range -128 to 127.
 			/// </summary>
-			public sbyte partyPlayMode = 0;
+			public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
 			/// <summary>
 			/// These arrays are stored by reference and become JSON null when left unset.
 			/// </summary>

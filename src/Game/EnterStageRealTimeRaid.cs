@@ -28,7 +28,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// Stored as sbyte but taken in as ePartyPlayMode. The cast in Set keeps only the low
 			/// byte.
 			/// </summary>
-			public sbyte partyPlayMode = 0;
+			public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
 			public int[] applyEnchantedEffects;
 			/// <summary>
 			/// Sent in the request and echoed back in the response, so the client sees the setting

@@ -24,7 +24,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
             /// <summary>
             /// The ePartyPlayMode value cast to sbyte; every enum value has to fit in -128..127.
             /// </summary>
-            public sbyte partyPlayMode = 0;
+            public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
             /// <summary>
             /// Echoes an auth number the client already holds, for example one from an earlier
             /// party step.

@@ -24,7 +24,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
             /// <summary>
             /// The party mode cast to sbyte, as in the rift request.
             /// </summary>
-            public sbyte partyPlayMode = 0;
+            public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
             public UInt64 stageAuthNumber = 0;
             public bool autoUsingSequalceSkill;
             public bool ignoreInventoryWarning;

@@ -20,7 +20,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
             /// <summary>
             /// Sent as an sbyte cast from System.DayOfWeek, so Sunday is 0 and Saturday is 6.
             /// </summary>
-            public sbyte dayOfWeek = 0;
+            public sbyte dayOfWeek = (sbyte)DayOfWeek.Sunday;
 
             public Request() { }
             public Request(ulong authenticationNumber, ulong characterId, DayOfWeek dayOfWeek)

@@ -42,7 +42,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// Filled from a player id, not from the character id sent in the request.
 			/// </summary>
 			public ulong targetPlayerId = 0;
-			public sbyte membership     = 0;
+			public sbyte membership     = (sbyte)eGuildMembership.NotMember;
 			
 			public Response()
 			{

@@ -38,7 +38,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
         [JsonObject(MemberSerialization.Fields)]
         public sealed class Response : ProtocolGameResponse
         {
-            public sbyte joinState = 0;
+            public sbyte joinState = (sbyte)eGuildJoinState.Completed;
             public Guild joinedGuild;
 
             public Response()

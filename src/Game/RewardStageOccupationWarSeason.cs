@@ -21,10 +21,10 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public sealed class Request : ProtocolGameRequest
 		{
 			/// <summary>
-			/// Stays -1 when built with the parameterless constructor. Otherwise it holds the
+			/// Stays eNone when built with the parameterless constructor. Otherwise it holds the
 			/// eOccupationWarMode value cast to sbyte, so mode values must fit in -128 to 127.
 			/// </summary>
-			public sbyte							stageMode = -1;
+			public sbyte							stageMode = (sbyte)eOccupationWarMode.eNone;
 
 			public Request()
 			{

@@ -29,7 +29,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 				this.characterClass = (sbyte)characterClass;
 			}
 			[JsonProperty(PropertyName = "cc")]
-			public sbyte characterClass = -1;
+			public sbyte characterClass = (sbyte)eCharacterClass.None;
 		}
 
 		/// <summary>

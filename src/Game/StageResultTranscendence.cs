@@ -56,7 +56,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// 파티 플레이 모드
 			/// </summary>
 			[JsonProperty(PropertyName = "ppm")]
-			public sbyte partyPlayMode = 0;
+			public sbyte partyPlayMode = (sbyte)ePartyPlayMode.Invalid;
 			/// <summary>
 			/// 게임 서버에서 받아가 인증번호
 			/// </summary>

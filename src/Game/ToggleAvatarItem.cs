@@ -25,7 +25,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// Carried as sbyte so the JSON holds the raw eEquipType number rather than the enum
 			/// name.
 			/// </summary>
-			public sbyte	equipType		= 0;	// eEquipType
+			public sbyte	equipType		= (sbyte)eEquipType.None;
 			public bool		equip			= false;
 
 			/// <summary>
@@ -44,7 +44,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int		avatarItemCode	= 0;
-			public sbyte	equipType		= 0;	// eEquipType
+			public sbyte	equipType		= (sbyte)eEquipType.None;
 
 			public Response() { }
 			public Response(uint playerNotice, uint playerCharacterNotice, System.DateTime nowTime, int avatarItemCode, eEquipType equipType) : base(playerNotice, playerCharacterNotice, nowTime)

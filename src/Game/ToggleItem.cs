@@ -38,7 +38,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// The response returns the equip type as a raw sbyte of eEquipType rather than echoing
 			/// the request's bool.
 			/// </summary>
-			public sbyte	equipType	= 0;	// eEquipType
+			public sbyte	equipType	= (sbyte)eEquipType.None;
 
 			public Response() { }
 			/// <summary>

@@ -20,7 +20,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 			/// The raw eSkillLane value, narrowed to sbyte on construction; lane values must fit in
 			/// -128..127.
 			/// </summary>
-			public sbyte	skillLane	= 0;	// eSkillLane
+			public sbyte	skillLane	= (sbyte)eSkillLane.None;
 			/// <summary>
 			/// Defaults to -1, so a message missing this key deserialises with -1 rather than slot
 			/// 0.
@@ -44,7 +44,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Game
 		public sealed class Response : ProtocolGameResponse
 		{
 			public int		skillCode	= 0;
-			public sbyte	skillLane	= 0;	// eSkillLane
+			public sbyte	skillLane	= (sbyte)eSkillLane.None;
 			public sbyte	slotIndex	= -1;
 
 			public Response() { }
