@@ -102,13 +102,10 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
             {
             }
 
-            /// <summary>
-            /// The second argument, whatever its name, is stored as itemInventoryExtensionGrade.
-            /// </summary>
-            public Detail(long experience, int itemInventorySlotCount, int skillPointByPurchase, int skillEnhancementResetCount)
+            public Detail(long experience, int itemInventoryExtensionGrade, int skillPointByPurchase, int skillEnhancementResetCount)
             {
                 this.experience                 = experience;
-                this.itemInventoryExtensionGrade = itemInventorySlotCount;
+                this.itemInventoryExtensionGrade = itemInventoryExtensionGrade;
                 this.skillPointByPurchase       = skillPointByPurchase;
                 this.skillEnhancementResetCount = skillEnhancementResetCount;
             }
