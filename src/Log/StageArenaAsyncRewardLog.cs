@@ -5,8 +5,7 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 {
 	#region StageArenaAsyncRewardLog
 	/// <summary>
-	/// Log record for an async arena reward. The parameters are named differently from the stored
-	/// fields.
+	/// Log record for an async arena reward.
 	/// </summary>
 	public static class StageArenaAsyncRewardLog
 	{
@@ -29,8 +28,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 				int guardianLevel,
 				int characterLevel,
 				int generalTypeCode,
-				int characterRank,
-				int characterPoint,
+				int rank,
+				int rankGrade,
 				bool isRewarded)
 			{
 				Set(userId,
@@ -38,8 +37,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 					guardianLevel,
 					characterLevel,
 					generalTypeCode,
-					characterRank,
-					characterPoint,
+					rank,
+					rankGrade,
 					isRewarded);
 			}
 			public void Set(ulong userId,
@@ -47,8 +46,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 				int guardianLevel,
 				int characterLevel,
 				int generalTypeCode,
-				int characterRank,
-				int characterPoint,
+				int rank,
+				int rankGrade,
 				bool isRewarded)
 			{
 				// The base fields are filled before the arena fields.
@@ -57,9 +56,8 @@ namespace PelveBex.EvilOfDarkness.Protocol.Log
 					guardianLevel,
 					characterLevel,
 					generalTypeCode);
-				// characterRank is stored as rank, and characterPoint is stored as rankGrade.
-				rank = characterRank;
-				rankGrade = characterPoint;
+				this.rank = rank;
+				this.rankGrade = rankGrade;
 				this.isRewarded = isRewarded;
 			}
 		}
