@@ -30,6 +30,6 @@ namespace PelveBex.EvilOfDarkness.Protocol.Common.Data
         /// <summary>
         /// Builds a Skill with no lane and -1 for the last argument.
         /// </summary>
-        public GuildSkill(int skillCode, int level)                 : this(new Skill(skillCode, level, eSkillLane.None, (sbyte)(-1))) { }
+        public GuildSkill(int skillCode, int level)                 : this(new Skill(skillCode, level, eSkillLane.None, -1)) { }
     }
 }
